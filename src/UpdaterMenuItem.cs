@@ -23,9 +23,9 @@ namespace Ch.Iterate.Mountainduck.Windows.Controls
         /// Runs on the update checker's thread, so the menu item is changed through the Dispatcher;
         /// this method always returns false.
         /// </summary>
-        public bool handle(UpdateChecker.Update ucu)
+        public bool handle(UpdateChecker.Update update)
         {
-            Dispatcher.Invoke(() => WithUpdate(ucu));
+            Dispatcher.Invoke(() => WithUpdate(update));
             return false;
         }
 
@@ -33,9 +33,9 @@ namespace Ch.Iterate.Mountainduck.Windows.Controls
         {   
         }
 
-        private void WithUpdate(UpdateChecker.Update ucu)
+        private void WithUpdate(UpdateChecker.Update update)
         {
-            Header = string.Format(Ch.Iterate.Mountainduck.Windows.I18n.UpdaterStrings.VersionP1IsNowAvailable, ucu.getDisplayVersionString()) + ". " +
+            Header = string.Format(Ch.Iterate.Mountainduck.Windows.I18n.UpdaterStrings.VersionP1IsNowAvailable, update.getDisplayVersionString()) + ". " +
                      Ch.Iterate.Mountainduck.Windows.I18n.UpdaterStrings.InstallAndRelaunch + "…";
 
             Visibility = Visibility.Visible;
