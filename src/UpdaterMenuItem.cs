@@ -35,8 +35,8 @@ namespace Ch.Iterate.Mountainduck.Windows.Controls
 
         private void WithUpdate(UpdateChecker.Update update)
         {
-            Header = string.Format(Ch.Iterate.Mountainduck.Windows.I18n.UpdaterStrings.VersionP1IsNowAvailable, update.getDisplayVersionString()) + ". " +
-                     Ch.Iterate.Mountainduck.Windows.I18n.UpdaterStrings.InstallAndRelaunch + "…";
+            Header = string.Format(UpdaterStrings.VersionP1IsNowAvailable, update.getDisplayVersionString()) + ". " +
+                     UpdaterStrings.InstallAndRelaunch + "…";
 
             Visibility = Visibility.Visible;
 
